@@ -4,12 +4,17 @@ using UnityEngine;
 
 namespace Unity.Cloud.Collaborate
 {
+    [InitializeOnLoad]
     class ToolbarButton: SubToolbar
     {
+        static ToolbarButton() => Toolbar.AddSubToolbar(new ToolbarButton { Width = 32f });
+
         public override void OnGUI(Rect rect)
         {
             var contents = new GUIContent[] { 
-                new GUIContent("",EditorGUIUtility.LoadIcon("CollabChanges"),"Offline Tools")
+                new GUIContent("",EditorGUIUtility.LoadIcon("CollabChanges"),"Offline Tools"),
+                new GUIContent("Visual Scripting"),
+                new GUIContent("Support")
             };
             EditorGUI.BeginChangeCheck();
             int i = EditorGUI.Popup(rect, -1, contents, EditorStyles.toolbarDropDownLeft);
